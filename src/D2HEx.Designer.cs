@@ -451,7 +451,7 @@ namespace Daz2HoudiniNeo_Extractor
             [System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = Label2_Click;
+                EventHandler value1 = Label2_DoubleClick;
                 var withEventsField__Label2 = _Label2;
                 if (withEventsField__Label2 != null)
                 {

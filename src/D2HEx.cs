@@ -200,7 +200,7 @@ namespace Daz2HoudiniNeo_Extractor
         /// Wired to DoubleClick on Label2; it toggles between a filled form with a placeholder icon
         /// path and an empty one.
         /// </summary>
-        private void Label2_Click(object sender, EventArgs e)
+        private void Label2_DoubleClick(object sender, EventArgs e)
         {
             if (Operators.CompareString(txt_iconpath.Text, "", false) == 0)
             {
