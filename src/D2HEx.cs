@@ -24,7 +24,7 @@ namespace Daz2HoudiniNeo_Extractor
             string[] verSup = { "houdini18.5", "houdini18.0", "houdini17.5", "houdini17.0", "houdini16.5", "houdini16.0" }; //Add New Supported Versions HERE
             string path = "";
 
-            for (int i = 0; i <= Information.UBound(verSup, 1); i++)
+            for (int i = 0; i < verSup.Length; i++)
             {
 
                 // Only the Documents folder is searched; a version installed elsewhere is never
@@ -47,7 +47,7 @@ namespace Daz2HoudiniNeo_Extractor
             }
 
             //Environment in Documents
-            if (Operators.CompareString(path, "", false) != 0)
+            if (path != "")
             {
                 if (!isInstalled)
                 {
@@ -107,7 +107,7 @@ namespace Daz2HoudiniNeo_Extractor
 
 
             //QT NOTIF
-            if (Operators.CompareString(path, "", false) != 0)
+            if (path != "")
             {
                 if ( System.IO.File.Exists(path + @"\" + "Qt.pyc") )
                 {
@@ -202,7 +202,7 @@ namespace Daz2HoudiniNeo_Extractor
         /// </summary>
         private void Label2_DoubleClick(object sender, EventArgs e)
         {
-            if (Operators.CompareString(txt_iconpath.Text, "", false) == 0)
+            if (txt_iconpath.Text == "")
             {
                 showUIElements("_Debug_");
             }
