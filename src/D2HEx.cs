@@ -51,15 +51,12 @@ namespace Daz2HoudiniNeo_Extractor
             {
                 if (!isInstalled)
                 {
-                    DirectoryInfo di = Directory.CreateDirectory(path + @"\Daz2HouNeo");
+                    Directory.CreateDirectory(path + @"\Daz2HouNeo");
 
-                    string zipPath = path;
-                    zipPath = System.IO.Path.GetFullPath(zipPath);
-                    string text = zipPath;
-                    char directorySeparatorChar = System.IO.Path.DirectorySeparatorChar;
-                    if (!text.EndsWith(directorySeparatorChar.ToString(), StringComparison.Ordinal))
+                    string zipPath = Path.GetFullPath(path);
+                    if (!zipPath.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
                     {
-                        zipPath += Conversions.ToString(System.IO.Path.DirectorySeparatorChar);
+                        zipPath += Path.DirectorySeparatorChar;
                     }
 
                     byte[] payload = global::Daz2HoudiniNeo_Extractor.My.Resources.Resources.payload;  //CALLS RESOURCE 
@@ -81,7 +78,7 @@ namespace Daz2HoudiniNeo_Extractor
 
                     // The placeholder is swapped for the install folder with its last separator
                     // cut off, so the script gets a path with no trailing backslash.
-                    string text2 = MyProject.Computer.FileSystem.ReadAllText(mainWindowOut).Replace(@"X:\ToolLocation\Daz2Hou2", path_a.Substring(0, checked(path_a.Length - 1)));
+                    string text2 = MyProject.Computer.FileSystem.ReadAllText(mainWindowOut).Replace(@"X:\ToolLocation\Daz2Hou2", path_a.Substring(0, path_a.Length - 1));
                     MyProject.Computer.FileSystem.WriteAllText(mainWindowOut, text2, false);
 
                     // The temporary archive is removed only after the script has been patched; if
@@ -131,7 +128,7 @@ namespace Daz2HoudiniNeo_Extractor
         /// Fills the Step 2 fields and writes the shelf tool code; each SelectionColor is set
         /// before its SelectedText so every word keeps its own colour.
         /// </summary>
-        public void showUIElements(object icoPath)
+        public void showUIElements(string icoPath)
         {
 
             //PREFILL ELEMNTS
@@ -139,7 +136,7 @@ namespace Daz2HoudiniNeo_Extractor
 
             txt_name.Text = "Daz2Hou_Neo";
             txt_lbl.Text = "Daz 2 Houdini Neo";
-            txt_iconpath.Text = Conversions.ToString(icoPath);
+            txt_iconpath.Text = icoPath;
 
 
             //HIGHLIGHT PYTHON
