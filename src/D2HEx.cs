@@ -78,8 +78,8 @@ namespace Daz2HoudiniNeo_Extractor
 
                     // The placeholder is swapped for the install folder with its last separator
                     // cut off, so the script gets a path with no trailing backslash.
-                    string text2 = MyProject.Computer.FileSystem.ReadAllText(mainWindowOut).Replace(@"X:\ToolLocation\Daz2Hou2", path_a.Substring(0, path_a.Length - 1));
-                    MyProject.Computer.FileSystem.WriteAllText(mainWindowOut, text2, false);
+                    string mainWindowText = MyProject.Computer.FileSystem.ReadAllText(mainWindowOut).Replace(@"X:\ToolLocation\Daz2Hou2", path_a.Substring(0, path_a.Length - 1));
+                    MyProject.Computer.FileSystem.WriteAllText(mainWindowOut, mainWindowText, false);
 
                     // The temporary archive is removed only after the script has been patched; if
                     // extraction or patching throws, it stays in python2.7libs.
