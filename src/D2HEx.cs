@@ -1,14 +1,10 @@
 using System;
 using System.Drawing;
-using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Compression;
 using Daz2HoudiniNeo_Extractor.My;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Runtime.CompilerServices;
 
 
 
